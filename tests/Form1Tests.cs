@@ -163,6 +163,7 @@ namespace WindowsApplication1
         public void AfficherShowsTheMessage()
         {
             object message = null;
+            //Mono's message box draws its text and keeps it only in this field.
             Answer(dialog =>
             {
                 message = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
@@ -213,6 +214,7 @@ namespace WindowsApplication1
             {
                 System.Windows.Forms.Control box = Beside(dialog, "Red:");
                 box.Focus();
+                //Mono's colour dialog takes a typed value only after a key press in the box.
                 typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { new System.Windows.Forms.KeyPressEventArgs('2') });
                 box.Text = "200";
                 Press(dialog, button);
