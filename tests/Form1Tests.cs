@@ -3,6 +3,7 @@ namespace WindowsApplication1
     public class Form1Tests : System.IDisposable
     {
         private readonly Form1 form = new Form1();
+        private readonly System.ComponentModel.Container answers = new System.ComponentModel.Container();
 
         public Form1Tests()
         {
@@ -11,6 +12,7 @@ namespace WindowsApplication1
 
         public void Dispose()
         {
+            this.answers.Dispose();
             this.form.Close();
         }
 
@@ -25,9 +27,9 @@ namespace WindowsApplication1
         }
 
         //Answers the next modal dialog from a timer, as a user would, while the form waits on it.
-        private static void Answer(System.Action<System.Windows.Forms.Form> user)
+        private void Answer(System.Action<System.Windows.Forms.Form> user)
         {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer(this.answers);
             timer.Interval = 200;
             timer.Tick += (sender, e) =>
             {
@@ -120,7 +122,7 @@ namespace WindowsApplication1
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "choix.modifier");
             System.IO.File.WriteAllText(path, "");
             string title = null, filter = null;
-            Answer(dialog =>
+            this.Answer(dialog =>
             {
                 title = dialog.Text;
                 filter = Beside(dialog, "Files of type:").Text;
@@ -132,7 +134,7 @@ namespace WindowsApplication1
             Xunit.Assert.Contains("*.modifier", filter);
             Xunit.Assert.Equal(path, this.Find<System.Windows.Forms.TextBox>("TextBox1").Text);
 
-            Answer(dialog => Press(dialog, "Cancel"));
+            this.Answer(dialog => Press(dialog, "Cancel"));
             this.Click("Button4");
             Xunit.Assert.Equal("", this.Find<System.Windows.Forms.TextBox>("TextBox1").Text);
         }
@@ -164,7 +166,7 @@ namespace WindowsApplication1
         {
             object message = null;
             //Mono's message box draws its text and keeps it only in this field.
-            Answer(dialog =>
+            this.Answer(dialog =>
             {
                 message = dialog.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
                 Press(dialog, "OK");
@@ -210,7 +212,7 @@ namespace WindowsApplication1
         public void ChosenColourBecomesTheBackColourAndCancelKeepsIt()
         {
             System.Drawing.Color before = this.form.BackColor;
-            System.Action<string> red = button => Answer(dialog =>
+            System.Action<string> red = button => this.Answer(dialog =>
             {
                 System.Windows.Forms.Control box = Beside(dialog, "Red:");
                 box.Focus();
