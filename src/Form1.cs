@@ -547,6 +547,7 @@ namespace WindowsApplication1
 
         private void Button3_Click(object sender, System.EventArgs e)
         {
+            this.ComboBox1.SelectedIndex = -1;
             this.ComboBox1.Visible = true;
             this.Button3.Visible = false;
         }
@@ -557,8 +558,10 @@ namespace WindowsApplication1
             ofd.FileName = "";
             ofd.Filter = "modifier la valeur (*.modifier)|*.modifier";
             ofd.Title = "Parcourir un fichier";
-            ofd.ShowDialog();
-            this.TextBox1.Text = ofd.FileName;
+            if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                this.TextBox1.Text = ofd.FileName;
+            }
             ofd = null;
         }
 

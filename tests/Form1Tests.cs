@@ -104,7 +104,7 @@ namespace WindowsApplication1
         }
 
         [Xunit.Fact]
-        public void ChoosingTheItemHidesTheComboBoxUntilRestaurer()
+        public void ChoosingTheItemHidesTheComboBoxUntilRestaurerEachTime()
         {
             System.Windows.Forms.ComboBox combo = this.Find<System.Windows.Forms.ComboBox>("ComboBox1");
             System.Windows.Forms.Button restaurer = this.Find<System.Windows.Forms.Button>("Button3");
@@ -114,10 +114,12 @@ namespace WindowsApplication1
             restaurer.PerformClick();
             Xunit.Assert.True(combo.Visible);
             Xunit.Assert.False(restaurer.Visible);
+            combo.SelectedIndex = 0;
+            Xunit.Assert.False(combo.Visible);
         }
 
         [Xunit.Fact]
-        public void BrowsingPutsTheChosenFileInTextBox1()
+        public void BrowsingPutsTheChosenFileInTextBox1AndCancelKeepsIt()
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "choix.modifier");
             System.IO.File.WriteAllText(path, "");
@@ -136,7 +138,7 @@ namespace WindowsApplication1
 
             this.Answer(dialog => Press(dialog, "Cancel"));
             this.Click("Button4");
-            Xunit.Assert.Equal("", this.Find<System.Windows.Forms.TextBox>("TextBox1").Text);
+            Xunit.Assert.Equal(path, this.Find<System.Windows.Forms.TextBox>("TextBox1").Text);
         }
 
         [Xunit.Fact]
