@@ -554,15 +554,13 @@ namespace WindowsApplication1
 
         private void Button4_Click(object sender, System.EventArgs e)
         {
-            var ofd = this.ofd1;
-            ofd.FileName = "";
-            ofd.Filter = "modifier la valeur (*.modifier)|*.modifier";
-            ofd.Title = "Parcourir un fichier";
-            if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            this.ofd1.FileName = "";
+            this.ofd1.Filter = "modifier la valeur (*.modifier)|*.modifier";
+            this.ofd1.Title = "Parcourir un fichier";
+            if (this.ofd1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                this.TextBox1.Text = ofd.FileName;
+                this.TextBox1.Text = this.ofd1.FileName;
             }
-            ofd = null;
         }
 
         private void Button5_Click(object sender, System.EventArgs e)
