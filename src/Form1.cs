@@ -568,8 +568,7 @@ namespace WindowsApplication1
             string caractere = "abcdefghijklnmopqrstuvwxz0123456789%";
             System.Random r = new System.Random();
             System.Text.StringBuilder b = new System.Text.StringBuilder();
-            int i;
-            for (i = 1; i <= 20; i++)
+            for (int i = 1; i <= 20; i++)
             {
                 int n = r.Next(0, caractere.Length);
                 b.Append(caractere.Substring(n, 1));
